@@ -136,10 +136,7 @@ namespace System.Workflow.Activities.Rules {
         public string ConditionName { get; set; }
 
         public override bool Evaluate(Activity activity, IServiceProvider provider) {
-            Activity root = activity;
-            while (root.Parent != null) {
-                root = root.Parent;
-            }
+            Activity root = activity.Root;
             Type workflowType = root.GetType();
             using (Stream stream = workflowType.Assembly.GetManifestResourceStream(workflowType.FullName + ".rules")) {
                 XElement condition = XDocument.Load(stream).Descendants().Single(element => element.Name.LocalName == "RuleExpressionCondition" && (string)element.Attribute("Name") == this.ConditionName);

@@ -59,11 +59,7 @@ namespace System.Workflow.ComponentModel {
         /// Reads the property Path of the activity called Name in the workflow that runs activity.
         /// </summary>
         public object GetRuntimeValue(Activity activity) {
-            Activity root = activity;
-            while (root.Parent != null) {
-                root = root.Parent;
-            }
-            Activity source = ActivityBind.Find(root, this.Name);
+            Activity source = ActivityBind.Find(activity.Root, this.Name);
             if (source == null) {
                 throw new InvalidOperationException("No activity is called " + this.Name + ".");
             }
@@ -115,6 +111,15 @@ namespace System.Workflow.ComponentModel {
         public string Name { get; set; }
 
         public CompositeActivity Parent { get; internal set; }
+
+        /// <summary>
+        /// The workflow that this activity belongs to.
+        /// </summary>
+        internal Activity Root {
+            get {
+                return this.Parent == null ? this : this.Parent.Root;
+            }
+        }
 
         protected internal virtual ActivityExecutionStatus Execute(ActivityExecutionContext executionContext) {
             return ActivityExecutionStatus.Closed;
